@@ -1,6 +1,5 @@
 using System.Data;
 using System.Data.Common;
-using CrmDemo.Example;
 using JallaRel.MySql;
 using Xunit;
 
@@ -8,17 +7,10 @@ namespace Tests
 {
     public class CommandTests
     {
-        private static MySqlConnection Open()
-        {
-            MySqlConnection connection = new MySqlConnection(Program.ConnectionString);
-            connection.Open();
-            return connection;
-        }
-
         [Fact]
         public void ColonPlaceholdersBindByNameOutsideQuotes()
         {
-            using (MySqlConnection connection = Open())
+            using (MySqlConnection connection = Database.Open())
             {
                 MySqlCommand command = new MySqlCommand(
                     "select :a + :a, ':a', `:b` from (select 1 as `:b`) t /* :a */ -- :a\n where :b = 'x'", connection);
@@ -37,7 +29,7 @@ namespace Tests
         [Fact]
         public void FetchAllReaderLeavesTheConnectionFree()
         {
-            using (MySqlConnection connection = Open())
+            using (MySqlConnection connection = Database.Open())
             {
                 MySqlCommand first = new MySqlCommand("select 1 union all select 2", connection) { FetchAll = true };
                 using (DbDataReader reader = first.ExecuteReader())

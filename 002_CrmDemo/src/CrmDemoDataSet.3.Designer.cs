@@ -6,17 +6,187 @@ namespace CrmDemo {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("CrmDemoDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("JallaRel.Common.DataSetGenerator.TypedDataSetGenerator", "4.20.15.0")]
     public partial class CrmDemoDataSet : global::JallaRel.MySql.MySqlDataSet {
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("JallaRel.Common.DataSetGenerator.TypedDataSetGenerator", "4.20.15.0")]
         public partial class PersonContactDataTable : global::JallaRel.MySql.MySqlDataTable, System.Collections.IEnumerable {
+            private global::System.Data.DataColumn columnContactID;
+            private global::System.Data.DataColumn columnTitle;
+            private global::System.Data.DataColumn columnFirstName;
+            private global::System.Data.DataColumn columnMiddleName;
+            private global::System.Data.DataColumn columnLastName;
+            private global::System.Data.DataColumn columnCompanyID;
+            private global::System.Data.DataColumn columnHomePhone;
+            private global::System.Data.DataColumn columnMobilePhone;
+            private global::System.Data.DataColumn columnAddressTitle;
+            private global::System.Data.DataColumn columnAddress;
+            private global::System.Data.DataColumn columnCity;
+            private global::System.Data.DataColumn columnRegion;
+            private global::System.Data.DataColumn columnPostalCode;
+            private global::System.Data.DataColumn columnCountry;
+            private global::System.Data.DataColumn columnPhone;
+            private global::System.Data.DataColumn columnFax;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PersonContactDataTable() {
+                this.TableName = "PersonContact";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ContactIDColumn {
+                get {
+                    return this.columnContactID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TitleColumn {
+                get {
+                    return this.columnTitle;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FirstNameColumn {
+                get {
+                    return this.columnFirstName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MiddleNameColumn {
+                get {
+                    return this.columnMiddleName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn LastNameColumn {
+                get {
+                    return this.columnLastName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompanyIDColumn {
+                get {
+                    return this.columnCompanyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn HomePhoneColumn {
+                get {
+                    return this.columnHomePhone;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MobilePhoneColumn {
+                get {
+                    return this.columnMobilePhone;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AddressTitleColumn {
+                get {
+                    return this.columnAddressTitle;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AddressColumn {
+                get {
+                    return this.columnAddress;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CityColumn {
+                get {
+                    return this.columnCity;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RegionColumn {
+                get {
+                    return this.columnRegion;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PostalCodeColumn {
+                get {
+                    return this.columnPostalCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CountryColumn {
+                get {
+                    return this.columnCountry;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PhoneColumn {
+                get {
+                    return this.columnPhone;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FaxColumn {
+                get {
+                    return this.columnFax;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PersonContactRow this[int index] {
+                get {
+                    return ((PersonContactRow)(this.Rows[index]));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public PersonContactRow NewPersonContactRow() {
+                return ((PersonContactRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new PersonContactRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(PersonContactRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                return CrmDemoDataSet.GetTypedTableSchema(xs, "PersonContactDataTable");
+            }
+
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
                 this.columnContactID = new global::System.Data.DataColumn("ContactID", typeof(int), null, global::System.Data.MappingType.Element);
@@ -1065,6 +1235,256 @@ namespace CrmDemo {
                 this.TableMapping.ColumnMappings.Add("Fax", "Fax");
             }
         }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("JallaRel.Common.DataSetGenerator.TypedDataSetGenerator", "4.20.15.0")]
+        public partial class PersonContactRow : global::System.Data.DataRow {
+            private PersonContactDataTable tablePersonContact;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal PersonContactRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablePersonContact = ((PersonContactDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ContactID {
+                get {
+                    return ((int)(this[this.tablePersonContact.ContactIDColumn]));
+                }
+                set {
+                    this[this.tablePersonContact.ContactIDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Title {
+                get {
+                    try {
+                    return ((string)(this[this.tablePersonContact.TitleColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
+                }
+                }
+                set {
+                    this[this.tablePersonContact.TitleColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FirstName {
+                get {
+                    try {
+                    return ((string)(this[this.tablePersonContact.FirstNameColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
+                }
+                }
+                set {
+                    this[this.tablePersonContact.FirstNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string MiddleName {
+                get {
+                    try {
+                    return ((string)(this[this.tablePersonContact.MiddleNameColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
+                }
+                }
+                set {
+                    this[this.tablePersonContact.MiddleNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string LastName {
+                get {
+                    try {
+                    return ((string)(this[this.tablePersonContact.LastNameColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
+                }
+                }
+                set {
+                    this[this.tablePersonContact.LastNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompanyID {
+                get {
+                    try {
+                    return ((int)(this[this.tablePersonContact.CompanyIDColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
+                }
+                }
+                set {
+                    this[this.tablePersonContact.CompanyIDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string HomePhone {
+                get {
+                    try {
+                    return ((string)(this[this.tablePersonContact.HomePhoneColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
+                }
+                }
+                set {
+                    this[this.tablePersonContact.HomePhoneColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string MobilePhone {
+                get {
+                    try {
+                    return ((string)(this[this.tablePersonContact.MobilePhoneColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
+                }
+                }
+                set {
+                    this[this.tablePersonContact.MobilePhoneColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AddressTitle {
+                get {
+                    try {
+                    return ((string)(this[this.tablePersonContact.AddressTitleColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
+                }
+                }
+                set {
+                    this[this.tablePersonContact.AddressTitleColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Address {
+                get {
+                    try {
+                    return ((string)(this[this.tablePersonContact.AddressColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
+                }
+                }
+                set {
+                    this[this.tablePersonContact.AddressColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string City {
+                get {
+                    try {
+                    return ((string)(this[this.tablePersonContact.CityColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
+                }
+                }
+                set {
+                    this[this.tablePersonContact.CityColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Region {
+                get {
+                    try {
+                    return ((string)(this[this.tablePersonContact.RegionColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
+                }
+                }
+                set {
+                    this[this.tablePersonContact.RegionColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PostalCode {
+                get {
+                    try {
+                    return ((string)(this[this.tablePersonContact.PostalCodeColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
+                }
+                }
+                set {
+                    this[this.tablePersonContact.PostalCodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Country {
+                get {
+                    try {
+                    return ((string)(this[this.tablePersonContact.CountryColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
+                }
+                }
+                set {
+                    this[this.tablePersonContact.CountryColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Phone {
+                get {
+                    try {
+                    return ((string)(this[this.tablePersonContact.PhoneColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
+                }
+                }
+                set {
+                    this[this.tablePersonContact.PhoneColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Fax {
+                get {
+                    try {
+                    return ((string)(this[this.tablePersonContact.FaxColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
+                }
+                }
+                set {
+                    this[this.tablePersonContact.FaxColumn] = value;
+                }
+            }
+        }
+
     }
 }
 

@@ -5,12 +5,6 @@ namespace CrmDemo {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.Serializable()]
-    [global::System.ComponentModel.ToolboxItem(true)]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("CrmDemoDataSet")]
-    [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("JallaRel.Common.DataSetGenerator.TypedDataSetGenerator", "4.20.15.0")]
     public partial class CrmDemoDataSet : global::JallaRel.MySql.MySqlDataSet {
         
         /// <summary>
@@ -20,6 +14,118 @@ namespace CrmDemo {
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("JallaRel.Common.DataSetGenerator.TypedDataSetGenerator", "4.20.15.0")]
         public partial class ProductsDataTable : global::JallaRel.MySql.MySqlDataTable, global::System.Collections.IEnumerable {
+            private global::System.Data.DataColumn columnProductID;
+            private global::System.Data.DataColumn columnProductName;
+            private global::System.Data.DataColumn columnCategoryID;
+            private global::System.Data.DataColumn columnUnitName;
+            private global::System.Data.DataColumn columnUnitScale;
+            private global::System.Data.DataColumn columnInStock;
+            private global::System.Data.DataColumn columnPrice;
+            private global::System.Data.DataColumn columnDiscontinuedPrice;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProductsDataTable() {
+                this.TableName = "Products";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductIDColumn {
+                get {
+                    return this.columnProductID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductNameColumn {
+                get {
+                    return this.columnProductName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CategoryIDColumn {
+                get {
+                    return this.columnCategoryID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UnitNameColumn {
+                get {
+                    return this.columnUnitName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn UnitScaleColumn {
+                get {
+                    return this.columnUnitScale;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn InStockColumn {
+                get {
+                    return this.columnInStock;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PriceColumn {
+                get {
+                    return this.columnPrice;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DiscontinuedPriceColumn {
+                get {
+                    return this.columnDiscontinuedPrice;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProductsRow this[int index] {
+                get {
+                    return ((ProductsRow)(this.Rows[index]));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public ProductsRow NewProductsRow() {
+                return ((ProductsRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new ProductsRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(ProductsRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                return CrmDemoDataSet.GetTypedTableSchema(xs, "ProductsDataTable");
+            }
+
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             private void InitClass() {
@@ -478,5 +584,135 @@ namespace CrmDemo {
                 this.TableMapping.ColumnMappings.Add("DiscontinuedPrice", "DiscontinuedPrice");
             }
         }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("JallaRel.Common.DataSetGenerator.TypedDataSetGenerator", "4.20.15.0")]
+        public partial class ProductsRow : global::System.Data.DataRow {
+            private ProductsDataTable tableProducts;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal ProductsRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableProducts = ((ProductsDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int ProductID {
+                get {
+                    return ((int)(this[this.tableProducts.ProductIDColumn]));
+                }
+                set {
+                    this[this.tableProducts.ProductIDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ProductName {
+                get {
+                    try {
+                    return ((string)(this[this.tableProducts.ProductNameColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
+                }
+                }
+                set {
+                    this[this.tableProducts.ProductNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CategoryID {
+                get {
+                    try {
+                    return ((int)(this[this.tableProducts.CategoryIDColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
+                }
+                }
+                set {
+                    this[this.tableProducts.CategoryIDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string UnitName {
+                get {
+                    try {
+                    return ((string)(this[this.tableProducts.UnitNameColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
+                }
+                }
+                set {
+                    this[this.tableProducts.UnitNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int UnitScale {
+                get {
+                    try {
+                    return ((int)(this[this.tableProducts.UnitScaleColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
+                }
+                }
+                set {
+                    this[this.tableProducts.UnitScaleColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int InStock {
+                get {
+                    try {
+                    return ((int)(this[this.tableProducts.InStockColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
+                }
+                }
+                set {
+                    this[this.tableProducts.InStockColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal Price {
+                get {
+                    try {
+                    return ((decimal)(this[this.tableProducts.PriceColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
+                }
+                }
+                set {
+                    this[this.tableProducts.PriceColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public decimal DiscontinuedPrice {
+                get {
+                    try {
+                    return ((decimal)(this[this.tableProducts.DiscontinuedPriceColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
+                }
+                }
+                set {
+                    this[this.tableProducts.DiscontinuedPriceColumn] = value;
+                }
+            }
+        }
+
     }
 }

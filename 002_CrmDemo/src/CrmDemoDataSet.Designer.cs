@@ -5,10 +5,208 @@ namespace CrmDemo {
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
     public partial class CrmDemoDataSet : global::JallaRel.MySql.MySqlDataSet {
+        private CompanyDataTable tableCompany;
+        private PersonContactDataTable tablePersonContact;
+        private OrdersDataTable tableOrders;
+        private Order_DetailsDataTable tableOrder_Details;
+        private ProductsDataTable tableProducts;
+        private global::System.Data.DataRelation relationOrderDetails_Order;
+        private global::System.Data.DataRelation relationOrderDetails_Product;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public CrmDemoDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public CompanyDataTable Company {
+            get {
+                return this.tableCompany;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public PersonContactDataTable PersonContact {
+            get {
+                return this.tablePersonContact;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public OrdersDataTable Orders {
+            get {
+                return this.tableOrders;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public Order_DetailsDataTable Order_Details {
+            get {
+                return this.tableOrder_Details;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public ProductsDataTable Products {
+            get {
+                return this.tableProducts;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "CrmDemoDataSet";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/CrmDemoDataSet.xsd";
+            this.EnforceConstraints = true;
+            this.tableCompany = new CompanyDataTable();
+            base.Tables.Add(this.tableCompany);
+            this.tablePersonContact = new PersonContactDataTable();
+            base.Tables.Add(this.tablePersonContact);
+            this.tableOrders = new OrdersDataTable();
+            base.Tables.Add(this.tableOrders);
+            this.tableOrder_Details = new Order_DetailsDataTable();
+            base.Tables.Add(this.tableOrder_Details);
+            this.tableProducts = new ProductsDataTable();
+            base.Tables.Add(this.tableProducts);
+            this.relationOrderDetails_Order = new global::System.Data.DataRelation("OrderDetails_Order", new global::System.Data.DataColumn[] {
+                        this.tableOrders.OrderIDColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOrder_Details.OrderIDColumn}, false);
+            this.Relations.Add(this.relationOrderDetails_Order);
+            this.relationOrderDetails_Product = new global::System.Data.DataRelation("OrderDetails_Product", new global::System.Data.DataColumn[] {
+                        this.tableProducts.ProductIDColumn}, new global::System.Data.DataColumn[] {
+                        this.tableOrder_Details.ProductIDColumn}, false);
+            this.Relations.Add(this.relationOrderDetails_Product);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            CrmDemoDataSet ds = new CrmDemoDataSet();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            xs.Add(ds.GetSchemaSerializable());
+            return type;
+        }
+
+        /// <summary>
+        /// The schema type of one table of this dataset, named by tableTypeName; shared by the tables'
+        /// GetTypedTableSchema methods.
+        /// </summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs, string tableTypeName) {
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            CrmDemoDataSet ds = new CrmDemoDataSet();
+            xs.Add(ds.GetSchemaSerializable());
+            global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+            any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+            any1.MinOccurs = new decimal(0);
+            any1.MaxOccurs = decimal.MaxValue;
+            any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+            sequence.Items.Add(any1);
+            global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+            any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+            any2.MinOccurs = new decimal(1);
+            any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+            sequence.Items.Add(any2);
+            global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+            attribute1.Name = "namespace";
+            attribute1.FixedValue = ds.Namespace;
+            type.Attributes.Add(attribute1);
+            global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+            attribute2.Name = "tableTypeName";
+            attribute2.FixedValue = tableTypeName;
+            type.Attributes.Add(attribute2);
+            type.Particle = sequence;
+            return type;
+        }
+
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         public partial class Order_DetailsDataTable : global::JallaRel.MySql.MySqlDataTable, global::System.Collections.IEnumerable {
+            private global::System.Data.DataColumn columnOrderID;
+            private global::System.Data.DataColumn columnProductID;
+            private global::System.Data.DataColumn columnPrice;
+            private global::System.Data.DataColumn columnQuantity;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Order_DetailsDataTable() {
+                this.TableName = "Order Details";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn OrderIDColumn {
+                get {
+                    return this.columnOrderID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ProductIDColumn {
+                get {
+                    return this.columnProductID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PriceColumn {
+                get {
+                    return this.columnPrice;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn QuantityColumn {
+                get {
+                    return this.columnQuantity;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public Order_DetailsRow this[int index] {
+                get {
+                    return ((Order_DetailsRow)(this.Rows[index]));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            public event Order_DetailsRowChangeEventHandler Order_DetailsRowChanging;
+
+            public event Order_DetailsRowChangeEventHandler Order_DetailsRowChanged;
+
+            public event Order_DetailsRowChangeEventHandler Order_DetailsRowDeleting;
+
+            public event Order_DetailsRowChangeEventHandler Order_DetailsRowDeleted;
+
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             private void InitClass() {
@@ -304,32 +502,32 @@ namespace CrmDemo {
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.g != null)) {
-                    this.g(this, new Order_DetailsRowChangeEvent(((Order_DetailsRow)(e.Row)), e.Action));
+                if ((this.Order_DetailsRowChanged != null)) {
+                    this.Order_DetailsRowChanged(this, new Order_DetailsRowChangeEvent(((Order_DetailsRow)(e.Row)), e.Action));
                 }
             }
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.f != null)) {
-                    this.f(this, new Order_DetailsRowChangeEvent(((Order_DetailsRow)(e.Row)), e.Action));
+                if ((this.Order_DetailsRowChanging != null)) {
+                    this.Order_DetailsRowChanging(this, new Order_DetailsRowChangeEvent(((Order_DetailsRow)(e.Row)), e.Action));
                 }
             }
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.i != null)) {
-                    this.i(this, new Order_DetailsRowChangeEvent(((Order_DetailsRow)(e.Row)), e.Action));
+                if ((this.Order_DetailsRowDeleted != null)) {
+                    this.Order_DetailsRowDeleted(this, new Order_DetailsRowChangeEvent(((Order_DetailsRow)(e.Row)), e.Action));
                 }
             }
             
             [System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.h != null)) {
-                    this.h(this, new Order_DetailsRowChangeEvent(((Order_DetailsRow)(e.Row)), e.Action));
+                if ((this.Order_DetailsRowDeleting != null)) {
+                    this.Order_DetailsRowDeleting(this, new Order_DetailsRowChangeEvent(((Order_DetailsRow)(e.Row)), e.Action));
                 }
             }
             
@@ -526,6 +724,10 @@ namespace CrmDemo {
                 this[this.tableOrder_Details.OrderIDColumn] = global::System.Convert.DBNull;
             }
         }
+
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("JallaRel.Common.DataSetGenerator.TypedDataSetGenerator", "4.20.15.0")]
+        public delegate void Order_DetailsRowChangeEventHandler(object sender, Order_DetailsRowChangeEvent e);
+
     }
 }
 

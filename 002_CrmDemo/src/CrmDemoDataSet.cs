@@ -20,6 +20,158 @@ namespace CrmDemo {
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("JallaRel.Common.DataSetGenerator.TypedDataSetGenerator", "4.20.15.0")]
         public partial class CompanyDataTable : global::JallaRel.MySql.MySqlDataTable, global::System.Collections.IEnumerable
         {
+            private global::System.Data.DataColumn columnCompanyID;
+            private global::System.Data.DataColumn columnCompanyName;
+            private global::System.Data.DataColumn columnPrimaryContact;
+            private global::System.Data.DataColumn columnWeb;
+            private global::System.Data.DataColumn columnEmail;
+            private global::System.Data.DataColumn columnAddressTitle;
+            private global::System.Data.DataColumn columnAddress;
+            private global::System.Data.DataColumn columnCity;
+            private global::System.Data.DataColumn columnRegion;
+            private global::System.Data.DataColumn columnPostalCode;
+            private global::System.Data.DataColumn columnCountry;
+            private global::System.Data.DataColumn columnPhone;
+            private global::System.Data.DataColumn columnFax;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CompanyDataTable() {
+                this.TableName = "Company";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompanyIDColumn {
+                get {
+                    return this.columnCompanyID;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CompanyNameColumn {
+                get {
+                    return this.columnCompanyName;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PrimaryContactColumn {
+                get {
+                    return this.columnPrimaryContact;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn WebColumn {
+                get {
+                    return this.columnWeb;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn EmailColumn {
+                get {
+                    return this.columnEmail;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AddressTitleColumn {
+                get {
+                    return this.columnAddressTitle;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn AddressColumn {
+                get {
+                    return this.columnAddress;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CityColumn {
+                get {
+                    return this.columnCity;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn RegionColumn {
+                get {
+                    return this.columnRegion;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PostalCodeColumn {
+                get {
+                    return this.columnPostalCode;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CountryColumn {
+                get {
+                    return this.columnCountry;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn PhoneColumn {
+                get {
+                    return this.columnPhone;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FaxColumn {
+                get {
+                    return this.columnFax;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CompanyRow this[int index] {
+                get {
+                    return ((CompanyRow)(this.Rows[index]));
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public CompanyRow NewCompanyRow() {
+                return ((CompanyRow)(this.NewRow()));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new CompanyRow(builder);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(CompanyRow);
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                return CrmDemoDataSet.GetTypedTableSchema(xs, "CompanyDataTable");
+            }
+
             /// <summary>
             /// Builds the table's schema and the three write commands plus the select that move
             /// rows between this table and the MySQL `company` table. The column names created here
@@ -967,6 +1119,211 @@ namespace CrmDemo {
                 this.TableMapping.ColumnMappings.Add("Fax", "Fax");
             }
         }
+
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("JallaRel.Common.DataSetGenerator.TypedDataSetGenerator", "4.20.15.0")]
+        public partial class CompanyRow : global::System.Data.DataRow {
+            private CompanyDataTable tableCompany;
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal CompanyRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableCompany = ((CompanyDataTable)(this.Table));
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int CompanyID {
+                get {
+                    return ((int)(this[this.tableCompany.CompanyIDColumn]));
+                }
+                set {
+                    this[this.tableCompany.CompanyIDColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CompanyName {
+                get {
+                    try {
+                    return ((string)(this[this.tableCompany.CompanyNameColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
+                }
+                }
+                set {
+                    this[this.tableCompany.CompanyNameColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public int PrimaryContact {
+                get {
+                    try {
+                    return ((int)(this[this.tableCompany.PrimaryContactColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
+                }
+                }
+                set {
+                    this[this.tableCompany.PrimaryContactColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Web {
+                get {
+                    try {
+                    return ((string)(this[this.tableCompany.WebColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
+                }
+                }
+                set {
+                    this[this.tableCompany.WebColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Email {
+                get {
+                    try {
+                    return ((string)(this[this.tableCompany.EmailColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
+                }
+                }
+                set {
+                    this[this.tableCompany.EmailColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string AddressTitle {
+                get {
+                    try {
+                    return ((string)(this[this.tableCompany.AddressTitleColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
+                }
+                }
+                set {
+                    this[this.tableCompany.AddressTitleColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Address {
+                get {
+                    try {
+                    return ((string)(this[this.tableCompany.AddressColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
+                }
+                }
+                set {
+                    this[this.tableCompany.AddressColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string City {
+                get {
+                    try {
+                    return ((string)(this[this.tableCompany.CityColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
+                }
+                }
+                set {
+                    this[this.tableCompany.CityColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Region {
+                get {
+                    try {
+                    return ((string)(this[this.tableCompany.RegionColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
+                }
+                }
+                set {
+                    this[this.tableCompany.RegionColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string PostalCode {
+                get {
+                    try {
+                    return ((string)(this[this.tableCompany.PostalCodeColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
+                }
+                }
+                set {
+                    this[this.tableCompany.PostalCodeColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Country {
+                get {
+                    try {
+                    return ((string)(this[this.tableCompany.CountryColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
+                }
+                }
+                set {
+                    this[this.tableCompany.CountryColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Phone {
+                get {
+                    try {
+                    return ((string)(this[this.tableCompany.PhoneColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
+                }
+                }
+                set {
+                    this[this.tableCompany.PhoneColumn] = value;
+                }
+            }
+
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string Fax {
+                get {
+                    try {
+                    return ((string)(this[this.tableCompany.FaxColumn]));
+                }
+                catch (global::System.InvalidCastException e) {
+                    throw new global::System.Data.StrongTypingException("Cannot get value because it is DBNull.", e);
+                }
+                }
+                set {
+                    this[this.tableCompany.FaxColumn] = value;
+                }
+            }
+        }
+
     }
 }
 #pragma warning restore 1591
