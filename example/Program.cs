@@ -34,6 +34,7 @@ namespace CrmDemo.Example
         {
             CultureInfo.DefaultThreadCurrentCulture = CultureInfo.InvariantCulture;
             CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+            JallaRel.Stubs.EdmSchemaResources.Install();
             using (MySqlConnection connection = new MySqlConnection(ConnectionString))
             {
                 CrmDemoDataSet dataSet = LoadDataSet(connection);
@@ -67,6 +68,7 @@ namespace CrmDemo.Example
                 Console.WriteLine("Order 2 lines: " + string.Join(", ", readBack.Orders.FindByOrderID(2).GetChildRows("OrderDetails_Order")
                     .Cast<CrmDemoDataSet.Order_DetailsRow>().Select(r => r.ProductsRow.ProductName + " x " + r.Quantity)));
             }
+            EfDemo.Run(ConnectionString);
             return 0;
         }
 

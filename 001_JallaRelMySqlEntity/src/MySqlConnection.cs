@@ -54,6 +54,11 @@ namespace JallaRel.MySql
             return Inner.BeginTransaction(isolationLevel);
         }
 
+        protected override DbProviderFactory DbProviderFactory
+        {
+            get { return MySqlProviderFactory.Instance; }
+        }
+
         protected override DbCommand CreateDbCommand()
         {
             return new MySqlCommand(null, this);

@@ -227,6 +227,9 @@ namespace JallaRel.MySql.Entity
                 iSelectStatement = (SqlSelectStatement)VisitExpressionEnsureSqlStatement(iSelectStatement, expression.Input.VariableName, expression.Input.VariableType, out iResultType);
             }
 
+            // The skip's own sort keys order the statement, so the offset counts rows in that order.
+            AppendOrderBy(iSelectStatement, expression.Input.VariableName, iResultType, expression.SortOrder);
+
             // A skip is written as a LimitClause holding only the offset; the count is
             // parenthesized where needed so it stays a single operand.
             iSelectStatement.Append(new LimitClause(ParenthesizeExpressionIfNeeded(expression.Count), null));
