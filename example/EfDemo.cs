@@ -26,6 +26,15 @@ namespace CrmDemo.Example
                     "SELECT VALUE p FROM CrmEntities.Products AS p WHERE p.InStock > @min ORDER BY p.ProductName", new ObjectParameter("min", 0));
                 Console.WriteLine("Entity SQL, products in stock: " + string.Join(", ", inStock.ToList().Select(p => p.ProductName + " (" + p.InStock + ")")));
 
+                var functions = context.Products.Where(p => p.ProductID == 2).Select(p => new
+                {
+                    Lower = p.ProductName.ToLower(), Upper = p.ProductName.ToUpper(), Index = p.ProductName.IndexOf("strap"),
+                    Now = DateTime.Now, UtcNow = DateTime.UtcNow,
+                    And = p.ProductID & 3, Or = p.ProductID | 5, Xor = p.ProductID ^ 3, Not = ~p.ProductID,
+                    Int = (int?)p.Price, Double = (double?)p.DiscontinuedPrice, Byte = (byte?)p.InStock, Decimal = (decimal?)p.InStock
+                }).Single();
+                Console.WriteLine("Functions and casts: " + functions);
+
                 Company company = new Company { CompanyID = 50, CompanyName = "Fjord Haulage", Country = "Norway" };
                 context.Companies.AddObject(company);
                 context.SaveChanges();

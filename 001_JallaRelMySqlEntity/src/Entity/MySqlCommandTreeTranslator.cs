@@ -25,6 +25,7 @@ namespace JallaRel.MySql.Entity
             m_funcSQLGenerators.Add("bitwiseand", new FunctionTranslator(BitwiseAnd));
             m_funcSQLGenerators.Add("bitwiseor", new FunctionTranslator(BitwiseOr));
             m_funcSQLGenerators.Add("bitwisexor", new FunctionTranslator(BitwiseXor));
+            m_funcSQLGenerators.Add("bitwisenot", new FunctionTranslator(BitwiseNot));
         }
 
         private SqlExpression IndexOf(CommandTreeTranslatorBase translator, DbFunctionExpression function)
@@ -119,10 +120,6 @@ namespace JallaRel.MySql.Entity
             return iResult;
         }
 
-        /// <summary>
-        /// This translator is not added to the function table above, so bitwisenot calls are not
-        /// routed here.
-        /// </summary>
         private SqlExpression BitwiseNot(CommandTreeTranslatorBase translator, DbFunctionExpression function)
         {
             SqlStringBuilder iResult = new SqlStringBuilder();
@@ -278,10 +275,9 @@ namespace JallaRel.MySql.Entity
                     break;
                 case PrimitiveTypeKind.Double:
                 case PrimitiveTypeKind.Single:
-                    // Floating values are cast through signed and then have 0.0 added so MySQL
-                    // gives back a non-integer type; the fractional part is dropped by the signed
-                    // cast.
-                    sqlCast = " as signed) + 0.0";
+                    // MariaDB 10.4 and later (and MySQL 8.0.17 and later) cast to double directly,
+                    // keeping the fraction.
+                    sqlCast = " as double)";
                     break;
                 case PrimitiveTypeKind.Boolean:
                     {
@@ -293,9 +289,10 @@ namespace JallaRel.MySql.Entity
                         builder.Append(" as signed)=0, 0, 1)");
                         return;
                     }
-                // Byte falls through to the same exception as Guid, so a cast to either type is
-                // rejected.
                 case PrimitiveTypeKind.Byte:
+                    sqlCast = " as unsigned)";
+                    break;
+                // A cast to Guid is rejected.
                 case PrimitiveTypeKind.Guid:
                     throw new NotSupportedException("'Guid' type is not supported.");
             }
