@@ -10,28 +10,13 @@ using System.Data.Objects;
 using System.Reflection;
 using JallaRel.MySql.Entity;
 using System.Linq;
-using CrmDemo.Example;
 using JallaRel.MySql;
 using Xunit;
 
 namespace Tests
 {
-    public class EfFunctionTests : IDisposable
+    public class EfFunctionTests : EfTestBase
     {
-        private readonly CrmEntities m_context;
-
-        public EfFunctionTests()
-        {
-            JallaRel.Stubs.EdmSchemaResources.Install();
-            Database.Reset();
-            m_context = new CrmEntities(Program.ConnectionString);
-        }
-
-        public void Dispose()
-        {
-            m_context.Dispose();
-        }
-
         [Fact]
         public void StringAndClockFunctions()
         {

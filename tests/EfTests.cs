@@ -11,11 +11,12 @@ using Xunit;
 
 namespace Tests
 {
-    public class EfTests : IDisposable
+    /// <summary>A fresh CRM database and an EF context over it, for each test.</summary>
+    public abstract class EfTestBase : IDisposable
     {
-        private readonly CrmEntities m_context;
+        protected readonly CrmEntities m_context;
 
-        public EfTests()
+        protected EfTestBase()
         {
             JallaRel.Stubs.EdmSchemaResources.Install();
             Database.Reset();
@@ -26,7 +27,10 @@ namespace Tests
         {
             m_context.Dispose();
         }
+    }
 
+    public class EfTests : EfTestBase
+    {
         [Fact]
         public void FilterProjectionAndOrdering()
         {
