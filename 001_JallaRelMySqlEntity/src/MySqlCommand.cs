@@ -35,6 +35,12 @@ namespace JallaRel.MySql
         /// </summary>
         public bool FetchAll { get; set; }
 
+        /// <summary>
+        /// The .NET type each column of a FetchAll reader is given, where the caller expects
+        /// other types than the server sends; null keeps the server's types.
+        /// </summary>
+        internal Type[] ColumnTypes { get; set; }
+
         public override string CommandText { get; set; }
         public override int CommandTimeout { get; set; }
         public override CommandType CommandType { get; set; }
@@ -105,12 +111,14 @@ namespace JallaRel.MySql
                 {
                     string name = reader.GetName(i);
                     if (name.Length == 0 || table.Columns.Contains(name)) name = "Column" + i;
-                    table.Columns.Add(name, reader.GetFieldType(i));
+                    table.Columns.Add(name, ColumnTypes == null ? reader.GetFieldType(i) : ColumnTypes[i]);
                 }
                 object[] values = new object[reader.FieldCount];
                 while (reader.FieldCount > 0 && reader.Read())
                 {
                     reader.GetValues(values);
+                    for (int i = 0; ColumnTypes != null && i < values.Length; i++)
+                        values[i] = ToType(values[i], ColumnTypes[i]);
                     table.Rows.Add(values);
                 }
             }
@@ -119,12 +127,22 @@ namespace JallaRel.MySql
             return table.CreateDataReader();
         }
 
+        private static object ToType(object value, Type type)
+        {
+            if (value == DBNull.Value || type == typeof(object) || value.GetType() == type)
+                return value;
+            if (value is ulong)
+                value = unchecked((long)(ulong)value);
+            return Convert.ChangeType(value, type, System.Globalization.CultureInfo.InvariantCulture);
+        }
+
         public object Clone()
         {
             MySqlCommand clone = new MySqlCommand(CommandText, m_connection);
             clone.CommandType = CommandType;
             clone.CommandTimeout = CommandTimeout;
             clone.FetchAll = FetchAll;
+            clone.ColumnTypes = ColumnTypes;
             clone.UpdatedRowSource = UpdatedRowSource;
             clone.m_transaction = m_transaction;
             foreach (MySqlParameter parameter in m_parameters)

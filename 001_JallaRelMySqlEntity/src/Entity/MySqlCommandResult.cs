@@ -2,14 +2,14 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using System.Data.Common;
-using System.Globalization;
 
 namespace JallaRel.MySql.Entity
 {
     /// <summary>
     /// The command EF runs for a command tree: the built MySqlCommand, with the names of the
     /// result's columns. Its reader gives each column the .NET type EF expects of it (MySQL widens
-    /// COUNT, arithmetic and bit operations to 64 bits and has no boolean type).
+    /// COUNT, arithmetic and bit operations to 64 bits and has no boolean type): the built command
+    /// is a FetchAll command, which converts the values as it reads them.
     /// </summary>
     internal class MySqlCommandResult : DbCommand, ICloneable
     {
@@ -23,7 +23,11 @@ namespace JallaRel.MySql.Entity
         }
 
         /// <summary>The .NET type of each result column, where EF reads rows back.</summary>
-        internal Type[] ColumnTypes { get; set; }
+        internal Type[] ColumnTypes
+        {
+            get { return m_command.ColumnTypes; }
+            set { m_command.ColumnTypes = value; }
+        }
 
         public override string CommandText
         {
@@ -99,43 +103,12 @@ namespace JallaRel.MySql.Entity
 
         protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
         {
-            DbDataReader reader = m_command.ExecuteReader(behavior);
-            if (ColumnTypes == null)
-                return reader;
-            DataTable table = new DataTable();
-            using (reader)
-            {
-                for (int i = 0; i < reader.FieldCount; i++)
-                {
-                    string name = m_associationProps != null && i < m_associationProps.Count ? m_associationProps[i] : "C" + i;
-                    table.Columns.Add(table.Columns.Contains(name) ? "C" + i : name, ColumnTypes[i]);
-                }
-                object[] values = new object[reader.FieldCount];
-                while (reader.Read())
-                {
-                    reader.GetValues(values);
-                    for (int i = 0; i < values.Length; i++)
-                        values[i] = ToType(values[i], ColumnTypes[i]);
-                    table.Rows.Add(values);
-                }
-            }
-            return table.CreateDataReader();
-        }
-
-        private static object ToType(object value, Type type)
-        {
-            if (value == DBNull.Value || type == typeof(object) || value.GetType() == type)
-                return value;
-            if (value is ulong)
-                value = unchecked((long)(ulong)value);
-            return Convert.ChangeType(value, type, CultureInfo.InvariantCulture);
+            return m_command.ExecuteReader(behavior);
         }
 
         public object Clone()
         {
-            MySqlCommandResult clone = new MySqlCommandResult((MySqlCommand)m_command.Clone(), m_associationProps);
-            clone.ColumnTypes = ColumnTypes;
-            return clone;
+            return new MySqlCommandResult((MySqlCommand)m_command.Clone(), m_associationProps);
         }
     }
 }
