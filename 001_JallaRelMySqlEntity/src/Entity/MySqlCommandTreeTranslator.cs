@@ -46,15 +46,15 @@ namespace JallaRel.MySql.Entity
             else if (function.Arguments.Count == 3)
             {
                 // With a start position, INSTR runs on the substring that begins there and the
-                // result is shifted back by the start and one more, so the position is counted
-                // from the start of the whole string.
+                // result is shifted on by the start less one, so the position is counted from the
+                // start of the whole string.
                 iResult.Append("SUBSTRING(");
                 iResult.Append(function.Arguments[1].Accept(translator));
                 iResult.Append(", ");
                 iResult.Append(function.Arguments[2].Accept(translator));
                 iResult.Append("), ");
                 iResult.Append(function.Arguments[0].Accept(translator));
-                iResult.Append(")-");
+                iResult.Append(")+");
                 iResult.Append(function.Arguments[2].Accept(translator));
                 iResult.Append("-1");
             }
