@@ -51,6 +51,7 @@ namespace Tests
             DbDataRecord row = m_context.CreateQuery<DbDataRecord>(
                 "SELECT CAST(p.InStock AS System.String) AS Text, CAST(p.UnitName AS System.String) AS Unit, CAST('2026-01-02 03:04:05' AS System.DateTime) AS Date, "
                 + "CAST(p.InStock AS System.Decimal) AS Dec, CAST(p.InStock AS System.Int64) AS Long, CAST(p.InStock AS System.Int16) AS Short, "
+                + "CAST(CAST(p.DiscontinuedPrice AS System.Double) AS System.Decimal) AS Frac, CAST(p.DiscontinuedPrice AS System.Decimal(10,2)) AS Dec2, "
                 + "CAST(p.DiscontinuedPrice AS System.Double) AS Dbl, CAST(p.InStock AS System.Boolean) AS Bool, CAST(p.InStock AS System.Byte) AS Byte "
                 + "FROM CrmEntities.Products AS p WHERE p.ProductID = 2").Single();
 
@@ -58,6 +59,8 @@ namespace Tests
             Assert.Equal("piece", row["Unit"]);
             Assert.Equal(new DateTime(2026, 1, 2, 3, 4, 5), row["Date"]);
             Assert.Equal(40m, row["Dec"]);
+            Assert.Equal(7.5m, row["Frac"]);
+            Assert.Equal(7.5m, row["Dec2"]);
             Assert.Equal(40L, row["Long"]);
             Assert.Equal((short)40, row["Short"]);
             Assert.Equal(7.5, row["Dbl"]);

@@ -265,7 +265,11 @@ namespace JallaRel.MySql.Entity
                     sqlCast = " as datetime)";
                     break;
                 case PrimitiveTypeKind.Decimal:
-                    sqlCast = " as decimal)";
+                    // A bare "decimal" has no fraction in MySQL, so the precision and scale are
+                    // written: the type's own, else the widest, which keeps the fraction.
+                    byte precision, scale;
+                    sqlCast = MySqlProviderManifest.GetDecimalFacets(type, out precision, out scale)
+                        ? String.Format(" as decimal({0},{1}))", precision, scale) : " as decimal(65,30))";
                     break;
                 case PrimitiveTypeKind.SByte:
                 case PrimitiveTypeKind.Int16:

@@ -94,7 +94,7 @@ namespace JallaRel.MySql.Entity
             return TypeUsage.CreateDefaultTypeUsage(StoreType(name));
         }
 
-        private static bool GetDecimalFacets(TypeUsage type, out byte precision, out byte scale)
+        internal static bool GetDecimalFacets(TypeUsage type, out byte precision, out byte scale)
         {
             Facet precisionFacet, scaleFacet;
             bool found = type.Facets.TryGetValue("Precision", false, out precisionFacet) && precisionFacet.Value is byte
